@@ -30,12 +30,7 @@ namespace melveLia.MedullaClr.MediaClr.Service
 
         public MediaClip FindByFileName(String fileName)
         {
-            foreach (MediaClip x in this)
-            {
-                if (String.Equals(x.FileName, fileName, StringComparison.OrdinalIgnoreCase))
-                    return x;
-            }
-            return null;
+            return Find(x => String.Equals(x.FileName, fileName, StringComparison.OrdinalIgnoreCase));
         }
 
 
@@ -51,23 +46,25 @@ namespace melveLia.MedullaClr.MediaClr.Service
         /// </summary>
         private MediaClip FindByOutputFileName(String fileName, Boolean plainFileName)
         {
-            foreach (MediaClip x in this)
-            {
-                String name = x.OutputFileName;
-                if (plainFileName)
-                    name = Path.GetFileName(name);
-                if (String.Equals(name, fileName, StringComparison.OrdinalIgnoreCase))
-                    return x;
-            }
-            return null;
+            return Find(x => String.Equals(plainFileName ? Path.GetFileName(x.OutputFileName) : x.OutputFileName,
+                                           fileName, StringComparison.OrdinalIgnoreCase));
         }
 
 
         public MediaClip FindByGID(Guid gid)
         {
+            return Find(x => x.GID == gid);
+        }
+
+
+        /// <summary>
+        /// The first clip that matches, or null.
+        /// </summary>
+        private MediaClip Find(Predicate<MediaClip> match)
+        {
             foreach (MediaClip x in this)
             {
-                if (x.GID == gid)
+                if (match(x))
                     return x;
             }
             return null;

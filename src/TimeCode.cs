@@ -1,5 +1,3 @@
-using System;
-
 namespace melveLia.MedullaClr.MediaClr.Service
 {
     /// <summary>
