@@ -10,15 +10,6 @@ namespace melveLia.MedullaClr.MediaClr.Service
     public class MediaProjectClipUnitExt : IMediaProjectClipUnitExt, IDisposable
     {
 
-        /// <summary>
-        /// The finalizer also disposes the stored objects, and detaches from the project event.
-        /// </summary>
-        ~MediaProjectClipUnitExt()
-        {
-            ObjectDispose();
-        }
-
-
         public MediaProjectClipUnitExt()
         {
             Clips = new ClipDic();

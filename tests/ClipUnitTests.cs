@@ -87,6 +87,21 @@ namespace melveLia.MedullaClr.MediaClr.Service.Tests
 
             Assert.Throws<NullReferenceException>(() => store.GetProjectClipUnit(clip, null));
             Assert.Throws<NullReferenceException>(() => store.SetProjectClipUnit(clip, null, a));
+
+            // A store that is collected without Dispose leaves its units to their own owners.
+            Unit d = StoreDropped();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.Equal(0, d.Disposed);
+        }
+
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static Unit StoreDropped()
+        {
+            Unit d = new Unit();
+            new MediaProjectClipUnitExt().SetProjectClipUnit(Guid.NewGuid(), typeof(Unit), d);
+            return d;
         }
 
 
