@@ -163,9 +163,9 @@ namespace melveLia.MedullaClr.MediaClr.Service
 		/// </summary>
 		protected IMediaProjectClipUnitExt ProjectUnitStorage( IProject project ) 
 		{
-			var ui = (IMediaProjectClipUnitExt)project.GetObject( typeof( IMediaProjectClipUnitExt ) ) ;
-			if( ui == null ) throw new NotSupportedException( "Project must provide IMediaProjectClipUnitExt" ) ;
-			return ui ;
+			var unitExt = (IMediaProjectClipUnitExt)project.GetObject( typeof( IMediaProjectClipUnitExt ) ) ;
+			if( unitExt == null ) throw new NotSupportedException( "Project must provide IMediaProjectClipUnitExt" ) ;
+			return unitExt ;
 		}
 		#endregion		
 	}

@@ -75,12 +75,12 @@ namespace melveLia.MedullaClr.MediaClr.Service
         /// </summary>
         public static MediaEncodeFormat ComposeFrom(MediaEncodeFormat vid, MediaEncodeFormat aud)
         {
-            MediaEncodeFormat x = new MediaEncodeFormat();
+            MediaEncodeFormat format = new MediaEncodeFormat();
             if (vid != null)
-                x.AssignIf(vid);
+                format.AssignIf(vid);
             if (aud != null)
-                x.AssignIf(aud);
-            return x;
+                format.AssignIf(aud);
+            return format;
         }
 
 

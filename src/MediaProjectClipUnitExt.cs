@@ -44,12 +44,12 @@ namespace melveLia.MedullaClr.MediaClr.Service
                 // is cleared regardless.
                 try
                 {
-                    foreach (UnitDic x in Clips.Values)
+                    foreach (UnitDic units in Clips.Values)
                     {
-                        foreach (Object y in x.Values)
+                        foreach (Object unit in units.Values)
                         {
-                            if (y is System.IDisposable)
-                                ((System.IDisposable)y).Dispose();
+                            if (unit is System.IDisposable)
+                                ((System.IDisposable)unit).Dispose();
                         }
                     }
                 }
@@ -99,9 +99,9 @@ namespace melveLia.MedullaClr.MediaClr.Service
             {
                 if (Clips.ContainsKey(clipID))
                 {
-                    UnitDic x = Clips[clipID];
-                    if (x.ContainsKey(unitObjectType))
-                        return x[unitObjectType];
+                    UnitDic units = Clips[clipID];
+                    if (units.ContainsKey(unitObjectType))
+                        return units[unitObjectType];
                 }
             }
             // Null for an unknown clip or type as well as for a stored null.
@@ -124,21 +124,21 @@ namespace melveLia.MedullaClr.MediaClr.Service
                 {
                     if (!Clips.ContainsKey(clipID))
                         Clips.Add(clipID, new UnitDic());
-                    UnitDic x = Clips[clipID];
+                    UnitDic units = Clips[clipID];
                     // Never replaces: set null first to swap the object for a type.
-                    if (x.ContainsKey(unitObjectType))
+                    if (units.ContainsKey(unitObjectType))
                         throw new System.Exception("Unit-Object already exists");
-                    x.Add(unitObjectType, unitObject);
+                    units.Add(unitObjectType, unitObject);
                 }
                 else if (Clips.ContainsKey(clipID))
                 {
-                    UnitDic x = Clips[clipID];
-                    if (x.ContainsKey(unitObjectType))
+                    UnitDic units = Clips[clipID];
+                    if (units.ContainsKey(unitObjectType))
                     {
-                        Object y = x[unitObjectType];
-                        x.Remove(unitObjectType);
-                        if (y is System.IDisposable)
-                            ((System.IDisposable)y).Dispose();
+                        Object unit = units[unitObjectType];
+                        units.Remove(unitObjectType);
+                        if (unit is System.IDisposable)
+                            ((System.IDisposable)unit).Dispose();
                     }
                 }
             }
@@ -155,11 +155,11 @@ namespace melveLia.MedullaClr.MediaClr.Service
                 {
                     if (disposeObjects)
                     {
-                        UnitDic x = Clips[clipID];
-                        foreach (Object y in x.Values)
+                        UnitDic units = Clips[clipID];
+                        foreach (Object unit in units.Values)
                         {
-                            if (y is System.IDisposable)
-                                ((System.IDisposable)y).Dispose();
+                            if (unit is System.IDisposable)
+                                ((System.IDisposable)unit).Dispose();
                         }
                     }
                     // The clip's whole entry goes, whether or not its objects were disposed.
