@@ -1,5 +1,4 @@
 using System;
-using melveLia.pSystemClr;
 
 #pragma warning disable 1573 // <param> not found
 #pragma warning disable 1591 // missing comment

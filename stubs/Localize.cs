@@ -1,6 +1,5 @@
 // Stand-in for the maker's melveLia.pSystemClr library, which can't be had here: the culture
 // names that src/Localize.cs picks its table from.
-using System;
 using System.Globalization;
 
 namespace melveLia.pSystemClr
